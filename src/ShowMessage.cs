@@ -1,0 +1,14 @@
+using UnityEngine;
+
+public class ShowMessage:MonoBehaviour
+{
+	public static ShowMessage msg;
+	void Start()
+	{
+		msg = this;
+	}
+	public void showMsg(string text)
+	{
+		Debug.Log(text);
+	}
+}
