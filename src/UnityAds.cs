@@ -20,13 +20,12 @@ public class UnityAds:MonoBehaviour
 		// Other scripts reach this instance through the static field, which stays null until this
 		// object's Start runs.
 		unityads = this;
-		string gameId = androidGameId;
 		
 		
 		
-		Debug.Log(string.Format("Initialize Unity Ads using Game ID {0} with Test Mode {1}.", gameId, enableTestMode ? "enabled" : "disabled"));
+		Debug.Log(string.Format("Initialize Unity Ads using Game ID {0} with Test Mode {1}.", androidGameId, enableTestMode ? "enabled" : "disabled"));
 		
-		Advertisement.Initialize(gameId, enableTestMode);
+		Advertisement.Initialize(androidGameId, enableTestMode);
 		
 	}
 
